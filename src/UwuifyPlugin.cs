@@ -40,7 +40,7 @@ namespace Uwuify
         {
             string str = originalString;
             string newStr = "";
-            bool isInTagRight = false;
+            bool isInTag = false;
             // Each pass removes one leading character; the input must not be null, and an empty
             // string returns "".
             while (str.Length > 0)
@@ -59,17 +59,17 @@ namespace Uwuify
                         {
                             // This state carries over to the following characters until a '>'
                             // clears it, so letters inside the tag keep their case and spelling.
-                            isInTagRight = true;
+                            isInTag = true;
                             break;
                         }
                     }
                 }
                 else if(currChar == '>')
                 {
-                    isInTagRight = false;
+                    isInTag = false;
                 }
 
-                if (!isInTagRight)
+                if (!isInTag)
                 {
                     switch (currChar)
                     {
