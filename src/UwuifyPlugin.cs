@@ -82,13 +82,13 @@ namespace Uwuify
                             break;
 
                         default:
-                            newStr += currChar.ToString();
+                            newStr += currChar;
                             break;
                     }
                 }
                 else
                 {
-                    newStr += currChar.ToString();
+                    newStr += currChar;
                 }
 
 
